@@ -1441,6 +1441,7 @@ namespace CS_Parts_marking_Net_m049
             this.Name = StringTable.Lookup(11027);
             this.Text = StringTable.Lookup(11017);
             this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.PartMarkingNetm049FormKeyPress);
+            this.Load += new System.EventHandler(this.LoadModelInput);
             this.mainTableLayoutPanel.ResumeLayout(false);
             this.tabControl.ResumeLayout(false);
             this.tabPageGeneral.ResumeLayout(false);
