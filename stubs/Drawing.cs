@@ -384,10 +384,13 @@ namespace Tekla.Structures.Drawing.UI
         }
 
         /// <summary>
-        /// Takes the next two queued picks; with fewer left the pick is cancelled.
+        /// Shows each prompt as the host does (written out) and takes the next queued pick for
+        /// it; with none left the pick is cancelled.
         /// </summary>
         public void PickTwoPoints(string firstPrompt, string secondPrompt, out Point firstPoint, out Point secondPoint, out ViewBase view)
         {
+            Model.Operations.Operation.DisplayPrompt(firstPrompt);
+            Model.Operations.Operation.DisplayPrompt(secondPrompt);
             if (Picks.Count < 2)
             {
                 Picks.Clear();
