@@ -2,6 +2,7 @@
 // the active drawing with one view that shows both, selects them, queues two picks and runs the
 // plug-in with settings as the host keeps them. With --dialog it opens the plug-in's dialog.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
 using CS_Parts_marking_Net_m049;
@@ -59,7 +60,7 @@ internal static class Program
         CSPartsmarkingNetm049Plugin marking = new CSPartsmarkingNetm049Plugin(data);
         try
         {
-            var input = marking.DefineInput();
+            List<DrawingPluginBase.InputDefinition> input = marking.DefineInput();
             Console.WriteLine("inputs: " + input.Count);
             Console.WriteLine("Run returned " + marking.Run(input));
         }
