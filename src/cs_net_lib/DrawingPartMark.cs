@@ -99,7 +99,7 @@ namespace cs_net_lib.Drawings
 
             if (position == 1)
             {
-                lines.Add(new MarkLine { Text = ReportText("PART_POS") + position_add, Attributes = LoadTextAttributes(strTextpositionAttributes) });
+                lines.Add(new MarkLine { Text = ReportText(reportProperties[AttributePartTypes.PartPosition]) + position_add, Attributes = LoadTextAttributes(strTextpositionAttributes) });
             }
             lines.Add(new MarkLine { Attributes = attributes });
 
