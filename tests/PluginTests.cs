@@ -6,6 +6,7 @@ using CS_Parts_marking_Net_m049;
 using cs_net_lib;
 using Tekla.Structures.Drawing;
 using Tekla.Structures.Drawing.Tools;
+using Tekla.Structures.Model;
 using Tekla.Structures.Plugins;
 using Xunit;
 using DrawingPart = Tekla.Structures.Drawing.Part;
@@ -148,9 +149,10 @@ public class PluginTests
     }
 
     [Theory]
-    [InlineData(true)]
-    [InlineData(false)]
-    public void DrawPartMarking_LeavesTheModelsStandardAttributesAsTheyWere(bool existing)
+    [InlineData(true, "0")]
+    [InlineData(false, "0")]
+    [InlineData(true, "10.marks@x")]
+    public void DrawPartMarking_LeavesTheModelsStandardAttributesAndWorkPlaneAsTheyWere(bool existing, string mark1Items)
     {
         View view = Host.Open();
         string attributes = Path.Combine(Host.ModelFolder, "attributes");
@@ -158,9 +160,14 @@ public class PluginTests
         {
             File.WriteAllText(Path.Combine(attributes, "standard.sbl"), "own settings");
         }
+        StructuresData data = Settings();
+        data.mark1Items = mark1Items;
+        WorkPlaneHandler planes = new Model().GetWorkPlaneHandler();
+        TransformationPlane plane = planes.GetCurrentTransformationPlane();
 
-        Host.Draw(Settings(), view);
+        Record.Exception(() => Host.Draw(data, view));
 
+        Assert.Same(plane, planes.GetCurrentTransformationPlane());
         Assert.Equal(existing ? new[] { "standard.sbl" } : new string[0], Directory.GetFiles(attributes).Select(Path.GetFileName));
         if (existing)
         {

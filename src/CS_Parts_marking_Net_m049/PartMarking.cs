@@ -161,109 +161,115 @@ namespace CS_Parts_marking_Net_m049
                     return;
                 }
 
-                Vector dir1 = null;
-                if (!Point.AreEqual(point1, point2))
+                try
                 {
-                    // Index 2 forces a 45 degree leader. Higher indexes use the angle in A2prop.
-                    // Index 0 or 1 runs the leader straight to point2.
-                    if (indexCB1 > 1)
+                    Vector dir1 = null;
+                    if (!Point.AreEqual(point1, point2))
                     {
-                        if (indexCB1 == 2) A2prop = 45;
-                        dir1 = new Vector(1000, 0, 0);
-                        // The start point is the projection of point2 onto a line through point1
-                        // at the chosen angle. For example, at 45 degrees with point2 - point1 =
-                        // (100, 0), the length is about 70.7 and the start point is about (50,
-                        // 50).
-                        _startPt = AddPointToDir1(dir1, A2prop, point1, point2);
+                        // Index 2 forces a 45 degree leader. Higher indexes use the angle in A2prop.
+                        // Index 0 or 1 runs the leader straight to point2.
+                        if (indexCB1 > 1)
+                        {
+                            if (indexCB1 == 2) A2prop = 45;
+                            dir1 = new Vector(1000, 0, 0);
+                            // The start point is the projection of point2 onto a line through point1
+                            // at the chosen angle. For example, at 45 degrees with point2 - point1 =
+                            // (100, 0), the length is about 70.7 and the start point is about (50,
+                            // 50).
+                            _startPt = AddPointToDir1(dir1, A2prop, point1, point2);
+                        }
+                        else
+                        {
+                            _startPt = point2;
+                        }
+                        dir1 = new Vector(_startPt - point1);
+                        dir1.Normalize();
+                        _xAxis = new Line(view, point1, _startPt);
                     }
                     else
                     {
+                        // Coincident picks give no direction, so a fixed diagonal is used, and the
+                        // first line has zero length and is not inserted below.
+                        dir1 = new Vector(1, 1, 0);
                         _startPt = point2;
+                        _xAxis = new Line(view, point1, _startPt);
                     }
-                    dir1 = new Vector(_startPt - point1);
-                    dir1.Normalize();
-                    _xAxis = new Line(view, point1, _startPt);
-                }
-                else
-                {
-                    // Coincident picks give no direction, so a fixed diagonal is used, and the
-                    // first line has zero length and is not inserted below.
-                    dir1 = new Vector(1, 1, 0);
-                    _startPt = point2;
-                    _xAxis = new Line(view, point1, _startPt);
-                }
 
-                InitializePartMarks();
+                    InitializePartMarks();
 
-                // The second line is as long as the wider of the two marks, so both texts fit
-                // along it.
-                double axisLenght = partUpMark.GetSize().Width;
-                if (Compare.GT(partDownMark.GetSize().Width, axisLenght)) axisLenght = partDownMark.GetSize().Width;
-                if (Compare.GT(axisLenght,0))
-                {
-                    if (indexCB1 == 1)
+                    // The second line is as long as the wider of the two marks, so both texts fit
+                    // along it.
+                    double axisLenght = partUpMark.GetSize().Width;
+                    if (Compare.GT(partDownMark.GetSize().Width, axisLenght)) axisLenght = partDownMark.GetSize().Width;
+                    if (Compare.GT(axisLenght,0))
                     {
-                        // Index 1 continues the second line in the leader's direction. Other
-                        // indexes turn it by A1prop from the view X axis.
-                        _yAxis = new Line(view, _startPt, new Point(_startPt + dir1 * axisLenght));
-                    }
-                    else
-                    {
-                        Vector dir2 = new Vector(1000, 0, 0);
-                        AddToVectorAngleFromX(ref dir2, A1prop);
-                        dir2.Normalize();
-                        _yAxis = new Line(view, _startPt, new Point(_startPt + dir2 * axisLenght));
+                        if (indexCB1 == 1)
+                        {
+                            // Index 1 continues the second line in the leader's direction. Other
+                            // indexes turn it by A1prop from the view X axis.
+                            _yAxis = new Line(view, _startPt, new Point(_startPt + dir1 * axisLenght));
+                        }
+                        else
+                        {
+                            Vector dir2 = new Vector(1000, 0, 0);
+                            AddToVectorAngleFromX(ref dir2, A1prop);
+                            dir2.Normalize();
+                            _yAxis = new Line(view, _startPt, new Point(_startPt + dir2 * axisLenght));
 
+                        }
                     }
-                }
-                else _yAxis = new Line(view, _startPt, new Point(_startPt + dir1 * 5));
-                Line.LineAttributes LA = new Line.LineAttributes("standard.sbl");
-                if (lineArrow > 0)
-                {
-                    LA.Arrowhead.ArrowPosition = ArrowheadPositions.Start;
-                    // A bulge is cleared so the arrowhead sits on a straight segment.
-                    _xAxis.Bulge = 0;
-                    Text.TextAttributes TA = new Text.TextAttributes();
-                    TA.LoadAttributes("standard.sbl");
-                    // The arrowhead is sized from the current text height: its height is half the
-                    // font height and its width is the full font height.
-                    LA.Arrowhead.Height = TA.Font.Height * 0.5;
-                    LA.Arrowhead.Width = TA.Font.Height;
-                    switch (lineArrow)
+                    else _yAxis = new Line(view, _startPt, new Point(_startPt + dir1 * 5));
+                    Line.LineAttributes LA = new Line.LineAttributes("standard.sbl");
+                    if (lineArrow > 0)
                     {
-                        case 1:
-                            LA.Arrowhead.Head = ArrowheadTypes.CircleArrow;
-                            break;
-                        case 2:
-                            LA.Arrowhead.Head = ArrowheadTypes.FilledCircleArrow;
-                            break;
-                        case 3:
-                            LA.Arrowhead.Head = ArrowheadTypes.FilledArrow;
-                            break;
-                        default:
-                            break;
+                        LA.Arrowhead.ArrowPosition = ArrowheadPositions.Start;
+                        // A bulge is cleared so the arrowhead sits on a straight segment.
+                        _xAxis.Bulge = 0;
+                        Text.TextAttributes TA = new Text.TextAttributes();
+                        TA.LoadAttributes("standard.sbl");
+                        // The arrowhead is sized from the current text height: its height is half the
+                        // font height and its width is the full font height.
+                        LA.Arrowhead.Height = TA.Font.Height * 0.5;
+                        LA.Arrowhead.Width = TA.Font.Height;
+                        switch (lineArrow)
+                        {
+                            case 1:
+                                LA.Arrowhead.Head = ArrowheadTypes.CircleArrow;
+                                break;
+                            case 2:
+                                LA.Arrowhead.Head = ArrowheadTypes.FilledCircleArrow;
+                                break;
+                            case 3:
+                                LA.Arrowhead.Head = ArrowheadTypes.FilledArrow;
+                                break;
+                            default:
+                                break;
+                        }
                     }
+                    LA.Line.Color = GetTeklaColourByComboboxIndex(lineColor);
+                    LA.Line.Type = Constants.m_lineTypes[lineType];
+                    _xAxis.Attributes = LA;
+                    _yAxis.Attributes.Line.Color = GetTeklaColourByComboboxIndex(lineColor);
+                    _yAxis.Attributes.Line.Type = Constants.m_lineTypes[lineType];
+                    // Entry 7 of the line types is treated as "no line", and zero-length lines are
+                    // skipped. The marks are still drawn either way.
+                    if (!Point.AreEqual(_xAxis.StartPoint, _xAxis.EndPoint) && _xAxis.Attributes.Line.Type != Constants.m_lineTypes[7])
+                    {
+                        _xAxis.Insert();
+                    }
+                    if (!Point.AreEqual(_yAxis.StartPoint, _yAxis.EndPoint) && _yAxis.Attributes.Line.Type != Constants.m_lineTypes[7])
+                    {
+                        _yAxis.Insert();
+                    }
+                    DrawMarksAlongAxis(view, _yAxis, _yAxis.StartPoint);
                 }
-                LA.Line.Color = GetTeklaColourByComboboxIndex(lineColor);
-                LA.Line.Type = Constants.m_lineTypes[lineType];
-                _xAxis.Attributes = LA;
-                _yAxis.Attributes.Line.Color = GetTeklaColourByComboboxIndex(lineColor);
-                _yAxis.Attributes.Line.Type = Constants.m_lineTypes[lineType];
-                // Entry 7 of the line types is treated as "no line", and zero-length lines are
-                // skipped. The marks are still drawn either way.
-                if (!Point.AreEqual(_xAxis.StartPoint, _xAxis.EndPoint) && _xAxis.Attributes.Line.Type != Constants.m_lineTypes[7])
+                finally
                 {
-                    _xAxis.Insert();
+                    // The attributes file is removed or restored before the plane, once all drawing
+                    // that loads it has finished or failed.
+                    DeleteStandardAttributesFile();
+                    WorkPlaneHandler.SetCurrentTransformationPlane(TransforamtionPlane);
                 }
-                if (!Point.AreEqual(_yAxis.StartPoint, _yAxis.EndPoint) && _yAxis.Attributes.Line.Type != Constants.m_lineTypes[7])
-                {
-                    _yAxis.Insert();
-                }
-                DrawMarksAlongAxis(view, _yAxis, _yAxis.StartPoint);
-                // The attributes file is removed or restored before the plane, once all drawing
-                // that loads it has finished.
-                DeleteStandardAttributesFile();
-                WorkPlaneHandler.SetCurrentTransformationPlane(TransforamtionPlane);
                 break;
             }
         }
