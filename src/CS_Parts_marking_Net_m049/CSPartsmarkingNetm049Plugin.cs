@@ -161,8 +161,7 @@ namespace CS_Parts_marking_Net_m049
         #endregion
         #region Run Plugin
         /// <summary>
-        /// Always returns true. Any exception is caught and discarded, so a failed run places no
-        /// marks and gives no message.
+        /// Returns false, and shows the exception's message as a prompt, when the run fails.
         /// </summary>
         public override bool Run(List<DrawingPluginBase.InputDefinition> input)
         {
@@ -266,7 +265,7 @@ namespace CS_Parts_marking_Net_m049
                 }
                 #endregion
             }
-            catch (Exception ex) { System.String temp12; temp12 = ex.ToString(); }
+            catch (Exception ex) { Tekla.Structures.Model.Operations.Operation.DisplayPrompt(ex.Message); return false; }
             return true;
         }   // end run
         #endregion
