@@ -296,7 +296,7 @@ namespace CS_Parts_marking_Net_m049
 				(e.State & DrawItemState.ComboBoxEdit) == DrawItemState.ComboBoxEdit)
 			{
 				
-				e.Graphics.FillRectangle(new SolidBrush(Constants.m_SymbolColorComboboxColors[e.Index]), rectangle);
+				using (SolidBrush brush = new SolidBrush(Constants.m_SymbolColorComboboxColors[e.Index])) e.Graphics.FillRectangle(brush, rectangle);
 
 				//dashed border
 				if (e.Index == 0)
@@ -316,6 +316,7 @@ namespace CS_Parts_marking_Net_m049
 					e.Graphics.DrawLine(p, points[1], points[2]);
 					e.Graphics.DrawLine(p, points[2], points[3]);
 					e.Graphics.DrawLine(p, points[3], points[0]);
+					p.Dispose();
 				}
 
 				if ((e.State & DrawItemState.Focus) == DrawItemState.Focus)
@@ -326,8 +327,8 @@ namespace CS_Parts_marking_Net_m049
 			else
 			{
 				//fill color
-				e.Graphics.FillRectangle(new SolidBrush(Constants.m_SymbolColorComboboxColors[e.Index]), rectangle);
-				e.Graphics.DrawRectangle(new Pen(e.BackColor), e.Bounds.X, e.Bounds.Y, e.Bounds.Width - 1, e.Bounds.Height - 1);
+				using (SolidBrush brush = new SolidBrush(Constants.m_SymbolColorComboboxColors[e.Index])) e.Graphics.FillRectangle(brush, rectangle);
+				using (Pen border = new Pen(e.BackColor)) e.Graphics.DrawRectangle(border, e.Bounds.X, e.Bounds.Y, e.Bounds.Width - 1, e.Bounds.Height - 1);
 
 				//dashed border
 				if (e.Index == 0)
@@ -346,6 +347,7 @@ namespace CS_Parts_marking_Net_m049
 					e.Graphics.DrawLine(p, points[1], points[2]);
 					e.Graphics.DrawLine(p, points[2], points[3]);
 					e.Graphics.DrawLine(p, points[3], points[0]);
+					p.Dispose();
 				}
 			}
 		}
@@ -524,6 +526,7 @@ namespace CS_Parts_marking_Net_m049
 							}
 						}
 					}
+					SymbolForm.Dispose();
 				}
 				else
 				{
@@ -556,6 +559,7 @@ namespace CS_Parts_marking_Net_m049
 						}
 
 					}
+					UserDefinedForm.Dispose();
 				}
 		}
 
@@ -981,6 +985,7 @@ namespace CS_Parts_marking_Net_m049
 							}
 						}
 					}
+					UserDefinedForm.Dispose();
 				}
 			}
 
@@ -1014,6 +1019,7 @@ namespace CS_Parts_marking_Net_m049
 						}
 					}
 				}
+				SymbolForm.Dispose();
 			}
 		}
 
