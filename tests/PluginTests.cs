@@ -165,8 +165,9 @@ public class PluginTests
         WorkPlaneHandler planes = new Model().GetWorkPlaneHandler();
         TransformationPlane plane = planes.GetCurrentTransformationPlane();
 
-        Record.Exception(() => Host.Draw(data, view));
+        Exception thrown = Record.Exception(() => Host.Draw(data, view));
 
+        Assert.Equal(mark1Items != "0", thrown != null);
         Assert.Same(plane, planes.GetCurrentTransformationPlane());
         Assert.Equal(existing ? new[] { "standard.sbl" } : new string[0], Directory.GetFiles(attributes).Select(Path.GetFileName));
         if (existing)
