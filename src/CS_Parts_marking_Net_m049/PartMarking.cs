@@ -104,7 +104,6 @@ namespace CS_Parts_marking_Net_m049
             partDownObject = null;
             partLength = "";
             view = null;
-            partLength = "";
 
             Dialogs.SetSettings(string.Empty);
             separator = new string[1];
@@ -112,52 +111,51 @@ namespace CS_Parts_marking_Net_m049
         }
 
         /// <summary>
-        /// Draws the complete part marking for the specified view. The parts will be marked according to their order within the partL list.
+        /// Draws the complete part marking for the specified view. The parts will be marked according to their order within the parts list.
         /// </summary>
         /// <remarks>
-        /// The method will not be executed if there are less than one part in the partL list.</remarks>
-        /// <param name="viewB">The current drawing view being marked.</param>
-        /// <param name="partL">A list containing the intersecting parts in the view.</param>
-        public void DrawPartMarking(View viewB, Point point1, Point point2, List<partTypes> partL)
+        /// The method will not be executed if there are less than one part in the parts list.</remarks>
+        /// <param name="markedView">The current drawing view being marked.</param>
+        /// <param name="parts">A list containing the intersecting parts in the view.</param>
+        public void DrawPartMarking(View markedView, Point point1, Point point2, List<partTypes> parts)
         {
-            if (partL == null)
+            if (parts == null)
             {
                 return;
             }
 
-            int count = partL.Count;
+            int count = parts.Count;
 
-            // Only the first pass runs: the loop ends with an unconditional break, so partL[0] and
-            // partL[1] are used whatever the count. An empty list still enters no pass.
+            // Only the first pass runs: the loop ends with an unconditional break, so parts[0] and
+            // parts[1] are used whatever the count. An empty list still enters no pass.
             for (int i = 0; i <= count - 1; i++)
             {
                 // The marking will start with part 1 so save it.
-                partUp = partL[0];
+                partUp = parts[0];
 
-                if (partL.Count > 1)
+                if (parts.Count > 1)
                 {
                     // With a single part, partDown keeps whatever it held before, which after
                     // PartMarkingInit is an empty partTypes with null parts.
-                    partDown = partL[1];
+                    partDown = parts[1];
                 }
 
-                view = viewB;
+                view = markedView;
                 CoordinateSystem viewCoordinateSystem = view.ViewCoordinateSystem;
 
-                WorkPlaneHandler WorkPlaneHandler = model.GetWorkPlaneHandler();
-                TransformationPlane TransforamtionPlane = WorkPlaneHandler.GetCurrentTransformationPlane();
+                WorkPlaneHandler workPlaneHandler = model.GetWorkPlaneHandler();
+                TransformationPlane savedPlane = workPlaneHandler.GetCurrentTransformationPlane();
 
                 // The current plane is saved first and restored on every exit, so the view
                 // coordinate system only applies while this marking is drawn.
                 model.GetWorkPlaneHandler().SetCurrentTransformationPlane(new TransformationPlane());
-                TransformationPlane Mytransformationplane = new TransformationPlane(viewCoordinateSystem);
-                WorkPlaneHandler.SetCurrentTransformationPlane(Mytransformationplane);
+                workPlaneHandler.SetCurrentTransformationPlane(new TransformationPlane(viewCoordinateSystem));
 
                 // The attributes file must exist before any "standard.sbl" attributes are loaded
                 // below. If it cannot be written, the plane is restored and nothing is drawn.
                 if (!GenerateStandardAttributesFile())
                 {
-                    WorkPlaneHandler.SetCurrentTransformationPlane(TransforamtionPlane);
+                    workPlaneHandler.SetCurrentTransformationPlane(savedPlane);
                     return;
                 }
 
@@ -199,34 +197,34 @@ namespace CS_Parts_marking_Net_m049
 
                     // The second line is as long as the wider of the two marks, so both texts fit
                     // along it.
-                    double axisLenght = partUpMark.GetSize().Width;
-                    if (Compare.GT(partDownMark.GetSize().Width, axisLenght)) axisLenght = partDownMark.GetSize().Width;
-                    if (Compare.GT(axisLenght,0))
+                    double axisLength = partUpMark.GetSize().Width;
+                    if (Compare.GT(partDownMark.GetSize().Width, axisLength)) axisLength = partDownMark.GetSize().Width;
+                    if (Compare.GT(axisLength,0))
                     {
                         if (indexCB1 == 1)
                         {
                             // Index 1 continues the second line in the leader's direction. Other
                             // indexes turn it by A1prop from the view X axis.
-                            _yAxis = new Line(view, _startPt, new Point(_startPt + dir1 * axisLenght));
+                            _yAxis = new Line(view, _startPt, new Point(_startPt + dir1 * axisLength));
                         }
                         else
                         {
                             Vector dir2 = new Vector(1000, 0, 0);
                             AddToVectorAngleFromX(ref dir2, A1prop);
                             dir2.Normalize();
-                            _yAxis = new Line(view, _startPt, new Point(_startPt + dir2 * axisLenght));
+                            _yAxis = new Line(view, _startPt, new Point(_startPt + dir2 * axisLength));
 
                         }
                     }
                     else _yAxis = new Line(view, _startPt, new Point(_startPt + dir1 * 5));
-                    Line.LineAttributes LA = new Line.LineAttributes("standard.sbl");
+                    Line.LineAttributes LA = new Line.LineAttributes(sFileName);
                     if (lineArrow > 0)
                     {
                         LA.Arrowhead.ArrowPosition = ArrowheadPositions.Start;
                         // A bulge is cleared so the arrowhead sits on a straight segment.
                         _xAxis.Bulge = 0;
                         Text.TextAttributes TA = new Text.TextAttributes();
-                        TA.LoadAttributes("standard.sbl");
+                        TA.LoadAttributes(sFileName);
                         // The arrowhead is sized from the current text height: its height is half the
                         // font height and its width is the full font height.
                         LA.Arrowhead.Height = TA.Font.Height * 0.5;
@@ -268,7 +266,7 @@ namespace CS_Parts_marking_Net_m049
                     // The attributes file is removed or restored before the plane, once all drawing
                     // that loads it has finished or failed.
                     DeleteStandardAttributesFile();
-                    WorkPlaneHandler.SetCurrentTransformationPlane(TransforamtionPlane);
+                    workPlaneHandler.SetCurrentTransformationPlane(savedPlane);
                 }
                 break;
             }
@@ -303,56 +301,54 @@ namespace CS_Parts_marking_Net_m049
         /// <summary>
         /// Draws the beam marks along the specified vector.
         /// </summary>
-        /// <param name="a">View in which to draw the text.</param>
-        /// <param name="c">The Line object.</param>
-        /// <param name="d">The point at which the text will be created.</param>
-        private void DrawMarksAlongAxis(View a, Line c, Point d)
+        /// <param name="markView">View in which to draw the text.</param>
+        /// <param name="axis">The Line object.</param>
+        /// <param name="markPoint">The point at which the text will be created.</param>
+        private void DrawMarksAlongAxis(View markView, Line axis, Point markPoint)
         {
             int sign = -1;
             // The perpendicular is taken in the XY plane only. It is the direction vector turned
             // by -90 degrees.
-            Vector temp = new Vector(c.StartPoint - c.EndPoint);
+            Vector temp = new Vector(axis.StartPoint - axis.EndPoint);
             temp.Z = 0;
             Vector upwardsVector = new Vector(temp.Y, -temp.X, 0);
-            double length = upwardsVector.Normalize();
+            upwardsVector.Normalize();
             // When the line points toward smaller X, the marks are anchored at the end point and
             // the offset side is flipped. This keeps the first mark on the same visual side
             // whatever the pick direction.
-            if (Compare.GE(c.StartPoint.X, c.EndPoint.X) && Compare.GE(c.StartPoint.Y, c.EndPoint.Y) || Compare.GT(c.StartPoint.X, c.EndPoint.X) && Compare.LT(c.StartPoint.Y, c.EndPoint.Y))
+            if (Compare.GE(axis.StartPoint.X, axis.EndPoint.X) && Compare.GE(axis.StartPoint.Y, axis.EndPoint.Y) || Compare.GT(axis.StartPoint.X, axis.EndPoint.X) && Compare.LT(axis.StartPoint.Y, axis.EndPoint.Y))
             {
-                temp = new Vector(c.StartPoint - c.EndPoint);
-                d = c.EndPoint;
+                temp = new Vector(axis.StartPoint - axis.EndPoint);
+                markPoint = axis.EndPoint;
                 sign = 1;
             }
             else
             {
-                temp = new Vector(c.EndPoint - c.StartPoint);
+                temp = new Vector(axis.EndPoint - axis.StartPoint);
             }
             temp.Z = 0;
             temp.Normalize();
 
             double scale = view.Attributes.Scale;
 
-            partUpMark.SetSymbolAngle(c);
-            double ypos1 = 0; 
+            partUpMark.SetSymbolAngle(axis);
             // The first mark is shifted by its own height plus a gap equal to the view scale. The
             // second mark is shifted only by that gap, on the opposite side of the line.
-            ypos1 = partUpMark.TotalSize.Height + scale;
+            double ypos1 = partUpMark.TotalSize.Height + scale;
 
-            partDownMark.SetSymbolAngle(c);
-            double ypos2 = 0;
-            ypos2 = scale;
+            partDownMark.SetSymbolAngle(axis);
+            double ypos2 = scale;
 
-            Line l = new Line(a, c.StartPoint, c.EndPoint);
+            Line markLine = new Line(markView, axis.StartPoint, axis.EndPoint);
             if (sign == 1)
             {
-                l.StartPoint = d;
-                l.EndPoint = c.StartPoint;
+                markLine.StartPoint = markPoint;
+                markLine.EndPoint = axis.StartPoint;
             }
 
             // A create value of 0 means the mark is drawn. Marks with no width are skipped.
-            if (mark1Create == 0 && partUpMark.TotalSize.Width > 0) partUpMark.Draw(l, new Point(d + upwardsVector * -sign * ypos1));
-            if (mark2Create == 0 && partDownMark.TotalSize.Width > 0) partDownMark.Draw(l, new Point(d + upwardsVector * sign * ypos2));
+            if (mark1Create == 0 && partUpMark.TotalSize.Width > 0) partUpMark.Draw(markLine, new Point(markPoint + upwardsVector * -sign * ypos1));
+            if (mark2Create == 0 && partDownMark.TotalSize.Width > 0) partDownMark.Draw(markLine, new Point(markPoint + upwardsVector * sign * ypos2));
         }
         /// <summary>
         /// Rotates the vector by the given angle and projects the end point onto the line through the start point in the direction of that vector. The function returns the projected point.
@@ -395,7 +391,7 @@ namespace CS_Parts_marking_Net_m049
         /// <returns>Tekla.Structures.Drawings.DrawingColors</returns>
         public DrawingColors GetTeklaColourByComboboxIndex(int colourComboboxSelectedIndex)
         {
-            bool found_drawingClor_for_combokColor_name(string name)
+            bool matchesComboboxColorName(string name)
             { return name.Equals(Constants.m_SymbolColorComboboxColorNames[colourComboboxSelectedIndex]); }
 
             DrawingColors color = DrawingColors.Black;
@@ -405,7 +401,7 @@ namespace CS_Parts_marking_Net_m049
             // reached.
             int index = Array.FindIndex(
                           Enum.GetNames(typeof(DrawingColors))
-                        , found_drawingClor_for_combokColor_name
+                        , matchesComboboxColorName
                         );
             if (Enum.IsDefined(typeof(DrawingColors), values.GetValue(index)))
             {
