@@ -7,10 +7,10 @@ internal class PartMarkingDriver
 {
     #region Private Fields
     private Model _currentModel;
-    private bool _modelConnectionTested = false;
-    private List<DrawingPluginBase.InputDefinition> _pickPoints;
+    private bool _isActive = false;
+    private List<DrawingPluginBase.InputDefinition> _inputDefinitions;
     private readonly CSPartsmarkingNetm049Plugin _plugIn;
-    private ModelObject _testMarkObject;
+    private ModelObject _currentModelObject;
     /// <summary>
     /// TextMark1
     /// </summary>
@@ -89,15 +89,15 @@ internal class PartMarkingDriver
     /// </summary>
     public bool IsActive
     {
-        get { return _modelConnectionTested; }
-        protected set { _modelConnectionTested = value; }
+        get { return _isActive; }
+        protected set { _isActive = value; }
     }
     /// <summary>
     /// CurrentModelObject
     /// </summary>
     public ModelObject CurrentModelObject {
-        get { return _testMarkObject; }
-        protected set { _testMarkObject = value; }
+        get { return _currentModelObject; }
+        protected set { _currentModelObject = value; }
     }
 
     /// <summary>
@@ -106,7 +106,7 @@ internal class PartMarkingDriver
     public PartMarkingDriver(CSPartsmarkingNetm049Plugin plugIn, StructuresData data)
     {
         // This flag is set before any input is checked and is cleared only by SetInputDefinitions.
-        _modelConnectionTested = true;
+        _isActive = true;
         _plugIn = plugIn;
         _currentModel = new Model();
 
@@ -138,12 +138,12 @@ internal class PartMarkingDriver
     {
         try
         {
-            _pickPoints = input;
+            _inputDefinitions = input;
 
-            // No pick points means the driver is reported inactive.
-            if (_pickPoints == null || _pickPoints.Count == 0)
+            // No input means the driver is reported inactive.
+            if (_inputDefinitions == null || _inputDefinitions.Count == 0)
             {
-                _modelConnectionTested = false;
+                _isActive = false;
             }
             else
             {
@@ -156,7 +156,7 @@ internal class PartMarkingDriver
         catch
         {
             // Any failure while reading input leaves the driver inactive instead of propagating.
-            _modelConnectionTested = false;
+            _isActive = false;
         }
     }
 

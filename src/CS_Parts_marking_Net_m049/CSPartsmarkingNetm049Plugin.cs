@@ -80,7 +80,7 @@ namespace CS_Parts_marking_Net_m049
                                 // A model part can appear more than once in a drawing selection.
                                 // Keying on the model ID means each part is added only once.
                                 List<int> selected_dwg_mod_ids = new List<int>(); //prevent multiple copies
-                                Part part_d = null;
+                                Part drawingPart = null;
                                 while (myEnum.MoveNext())
                                 {
                                     selectedObject = myEnum.Current as DrawingObject;
@@ -88,12 +88,12 @@ namespace CS_Parts_marking_Net_m049
                                     // ignored.
                                     if (selectedObject != null && selectedObject is Part)
                                     {
-                                        part_d = selectedObject as Part;
-                                        part_d.Select();
+                                        drawingPart = selectedObject as Part;
+                                        drawingPart.Select();
                                         //
-                                        if (!selected_dwg_mod_ids.Contains(part_d.ModelIdentifier.ID))
+                                        if (!selected_dwg_mod_ids.Contains(drawingPart.ModelIdentifier.ID))
                                         {
-                                            selected_dwg_mod_ids.Add(part_d.ModelIdentifier.ID);
+                                            selected_dwg_mod_ids.Add(drawingPart.ModelIdentifier.ID);
                                             lst_selectedObjects.Add(selectedObject as ModelObject);
                                         }
                                     }
@@ -191,34 +191,34 @@ namespace CS_Parts_marking_Net_m049
                         // At least one object must come before the two trailing points.
                         if (input.Count > 2)
                         {
-                            Part part1 = null;
+                            Part drawingPart = null;
                             List<PartMarking.partTypes> parts = new List<PartMarking.partTypes>();
                             List<int> selected_dwg_mod_ids = new List<int>(); //prevent multiple copies
                             #region Get parts
                             int count_part = 0;
-                            Point min_point = null;
-                            Point max_point = null;
+                            Point firstPartMaxPoint = null;
+                            Point secondPartMaxPoint = null;
                             // Stops before the last two entries, which are the picked points.
                             for (count_part = 0; count_part < input.Count - 2; count_part++)
                             {
                                 if (InputDefinitionFactory.GetDrawingObject(inputDefinitions[count_part]) is Part)
                                 {
-                                    part1 = InputDefinitionFactory.GetDrawingObject(inputDefinitions[count_part]) as Part;
+                                    drawingPart = InputDefinitionFactory.GetDrawingObject(inputDefinitions[count_part]) as Part;
                                     // 
-                                    if (!selected_dwg_mod_ids.Contains(part1.ModelIdentifier.ID))
+                                    if (!selected_dwg_mod_ids.Contains(drawingPart.ModelIdentifier.ID))
                                     {
                                         // model part and Identifier
                                         PartMarking.partTypes partType = new PartMarking.partTypes();
-                                        partType.modelPart = (model.SelectModelObject(part1.ModelIdentifier) as Tekla.Structures.Model.Part);
-                                        partType.drawingPart = part1;
+                                        partType.modelPart = (model.SelectModelObject(drawingPart.ModelIdentifier) as Tekla.Structures.Model.Part);
+                                        partType.drawingPart = drawingPart;
                                         //
                                         parts.Add(partType);
-                                        selected_dwg_mod_ids.Add(part1.ModelIdentifier.ID);
+                                        selected_dwg_mod_ids.Add(drawingPart.ModelIdentifier.ID);
                                         //
                                         if (count_part == 0)
-                                        { min_point = partType.modelPart.GetSolid().MaximumPoint; }
+                                        { firstPartMaxPoint = partType.modelPart.GetSolid().MaximumPoint; }
                                         else if (count_part == 1)
-                                        { max_point = partType.modelPart.GetSolid().MaximumPoint; }
+                                        { secondPartMaxPoint = partType.modelPart.GetSolid().MaximumPoint; }
                                     }
                                 }
                             }
@@ -232,20 +232,16 @@ namespace CS_Parts_marking_Net_m049
                                 #region two points (same or not);
                                 if (!cs_net_lib.Geo.CompareTwoPoints3D(point1, point2))
                                 {
-                                    #region switch parts:  part1=max[parts[1], part2=min[parts[0] 
+                                    #region switch parts
                                     // Orders the parts by height. For example, if the first part's
                                     // maximum Z is 1000 and the second's is 3000, the parts are
                                     // swapped, so parts[0] is always the part whose solid reaches
                                     // higher.
-                                    if (cs_net_lib.Compare.GT(max_point.Z, min_point.Z))  // max > min then change parts 
+                                    if (cs_net_lib.Compare.GT(secondPartMaxPoint.Z, firstPartMaxPoint.Z))
                                     {
-                                        PartMarking.partTypes AAA = new PartMarking.partTypes();
-                                        AAA.modelPart = parts[1].modelPart;
-                                        AAA.drawingPart = parts[1].drawingPart;
-                                        parts[1] = new PartMarking.partTypes();
+                                        PartMarking.partTypes higherPart = parts[1];
                                         parts[1] = parts[0];
-                                        parts[0] = new PartMarking.partTypes();
-                                        parts[0] = AAA;
+                                        parts[0] = higherPart;
                                     }
                                     #endregion
                                     //
