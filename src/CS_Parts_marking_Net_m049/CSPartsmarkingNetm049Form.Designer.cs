@@ -888,7 +888,7 @@ namespace CS_Parts_marking_Net_m049
             this.downAttributeButton2.Size = new System.Drawing.Size(24, 23);
             this.downAttributeButton2.TabIndex = 108;
             this.downAttributeButton2.UseVisualStyleBackColor = true;
-            this.downAttributeButton2.Click += new System.EventHandler(this.downAttributeButton3_Click);
+            this.downAttributeButton2.Click += new System.EventHandler(this.downAttributeButton2_Click);
             // 
             // upAttributeButton2
             // 
@@ -901,7 +901,7 @@ namespace CS_Parts_marking_Net_m049
             this.upAttributeButton2.Size = new System.Drawing.Size(24, 23);
             this.upAttributeButton2.TabIndex = 107;
             this.upAttributeButton2.UseVisualStyleBackColor = true;
-            this.upAttributeButton2.Click += new System.EventHandler(this.upAttributeButton3_Click);
+            this.upAttributeButton2.Click += new System.EventHandler(this.upAttributeButton2_Click);
             // 
             // comboBoxFormat2
             // 
@@ -965,8 +965,8 @@ namespace CS_Parts_marking_Net_m049
             this.markItemsListBox.Name = StringTable.Lookup(10339);
             this.markItemsListBox.Size = new System.Drawing.Size(120, 108);
             this.markItemsListBox.TabIndex = 102;
-            this.markItemsListBox.SelectedIndexChanged += new System.EventHandler(this.listBoxCustomSymbol3_SelectedIndexChanged);
-            this.markItemsListBox.DoubleClick += new System.EventHandler(this.textBoxCustomSymbol3Attribute_DoubleClick);
+            this.markItemsListBox.SelectedIndexChanged += new System.EventHandler(this.markItemsListBox_SelectedIndexChanged);
+            this.markItemsListBox.DoubleClick += new System.EventHandler(this.markItemsListBox_DoubleClick);
             // 
             // partTypesListBox2
             // 
@@ -1201,8 +1201,8 @@ namespace CS_Parts_marking_Net_m049
             this.fillPartsContentsListBox.Name = StringTable.Lookup(10908);
             this.fillPartsContentsListBox.Size = new System.Drawing.Size(120, 108);
             this.fillPartsContentsListBox.TabIndex = 84;
-            this.fillPartsContentsListBox.SelectedIndexChanged += new System.EventHandler(this.listBoxCustomSymbol1_SelectedIndexChanged);
-            this.fillPartsContentsListBox.DoubleClick += new System.EventHandler(this.TextBoxCustomSymbol1Attribute_DoubleClick);
+            this.fillPartsContentsListBox.SelectedIndexChanged += new System.EventHandler(this.fillPartsContentsListBox_SelectedIndexChanged);
+            this.fillPartsContentsListBox.DoubleClick += new System.EventHandler(this.fillPartsContentsListBox_DoubleClick);
             // 
             // partTypesListBox1
             // 

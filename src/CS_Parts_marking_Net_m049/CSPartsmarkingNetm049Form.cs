@@ -99,13 +99,13 @@ namespace CS_Parts_marking_Net_m049
 		/// Enables or disables every direct child of top except those named in list. Labels and
 		/// picture boxes are always left alone. Children of nested containers are not visited.
 		/// </summary>
-		private void NotIn(Control.ControlCollection top, bool enabled, params Control[] list)
+		private void SetEnabledExcept(Control.ControlCollection top, bool enabled, params Control[] list)
         {
 			List<Control> listfiltered = new List<Control>();
 			listfiltered.AddRange(list);
 			foreach (Control c in top)
 			{
-				if (!CheckfListfilteredContains(listfiltered, c) && c.GetType() != typeof(Label) && c.GetType() != typeof(PictureBox))
+				if (!ContainsByName(listfiltered, c) && c.GetType() != typeof(Label) && c.GetType() != typeof(PictureBox))
 				{
 					c.Enabled = enabled;
 				}
@@ -116,7 +116,7 @@ namespace CS_Parts_marking_Net_m049
 		/// Matches controls by Name rather than by reference, so two controls with the same name
 		/// count as one.
 		/// </summary>
-		private bool CheckfListfilteredContains(List<Control> listfil, Control cont)
+		private bool ContainsByName(List<Control> listfil, Control cont)
 		{
 			bool returnvalue = false;
 			foreach (Control c1 in listfil)
@@ -175,9 +175,9 @@ namespace CS_Parts_marking_Net_m049
 			FillPartItemTypes(partTypesListBox2, 2);
 
 			// Setting default to none
-			this.DeleteSymbolList(1, false);
-			this.DeleteSymbolList(2, false);
-			this.DeleteSymbolList(3, false);
+			this.SetFormatControlsVisible(1, false);
+			this.SetFormatControlsVisible(2, false);
+			this.SetFormatControlsVisible(3, false);
 
 			this.comboBoxCustomSymbol1.Items.Clear();
 			foreach (string file in folderlist)
@@ -249,7 +249,7 @@ namespace CS_Parts_marking_Net_m049
 		/// <summary>
 		/// 1 is the first mark, 2 is the second. Any other number changes nothing.
 		/// </summary>
-		private void DeleteSymbolList(int listboxnumber, bool visible)
+		private void SetFormatControlsVisible(int listboxnumber, bool visible)
 		{
 			switch (listboxnumber)
 			{
@@ -276,7 +276,7 @@ namespace CS_Parts_marking_Net_m049
 		/// Owner draw for the colour combo. Indexes outside the colour table are skipped, including
 		/// the -1 that WinForms passes for an empty box.
 		/// </summary>
-		private void MarkListboxDrawItem(DrawItemEventArgs e)
+		private void DrawColourComboBoxItem(DrawItemEventArgs e)
 		{
 			if (e.Index < 0 || e.Index >= Constants.m_SymbolColorComboboxColorNames.Length)
 			{
@@ -361,7 +361,7 @@ namespace CS_Parts_marking_Net_m049
 
 		private void LineColourcomboBox_DrawItem(object sender, DrawItemEventArgs e)
 		{
-			MarkListboxDrawItem(e);
+			DrawColourComboBoxItem(e);
 		}
 
 		private void lineTypecomboBox_SelectedIndexChanged(object sender, EventArgs e)
@@ -398,7 +398,7 @@ namespace CS_Parts_marking_Net_m049
 			//check if there is something in the attribute
 			if (TextAttribute.Text == null || TextAttribute.Text == "")
 			{
-                Mark1ItemsTextBoxSetup(TextAttribute, listboxnumber);
+                MarkItemsTextBoxSetup(TextAttribute, listboxnumber);
 			}
 
 			if (TextAttribute.Text != null && TextAttribute.Text != "")
@@ -461,7 +461,7 @@ namespace CS_Parts_marking_Net_m049
         /// Restores a mark text box from its static copy and adds the suffix to bare Length and
         /// Size codes. 1 selects the first mark, 2 the second.
         /// </summary>
-        private void Mark1ItemsTextBoxSetup(TextBox markTextBox, int listboxnumber)
+        private void MarkItemsTextBoxSetup(TextBox markTextBox, int listboxnumber)
         {
             switch (listboxnumber)
             {
@@ -592,7 +592,7 @@ namespace CS_Parts_marking_Net_m049
 			}
 		}
 
-		private void downAttributeButton3_Click(object sender, EventArgs e)
+		private void downAttributeButton2_Click(object sender, EventArgs e)
 		{
 			if (this.markItemsListBox.Items.Count > 0 && this.markItemsListBox.SelectedItems.Count > 0)
 			{
@@ -600,7 +600,7 @@ namespace CS_Parts_marking_Net_m049
 			}
 		}
 
-		private void upAttributeButton3_Click(object sender, EventArgs e)
+		private void upAttributeButton2_Click(object sender, EventArgs e)
 		{
 			if (this.markItemsListBox.Items.Count > 0 && this.markItemsListBox.SelectedItems.Count > 0)
 			{
@@ -620,7 +620,7 @@ namespace CS_Parts_marking_Net_m049
 
 			if (AttributeTextBox.Text == null || AttributeTextBox.Text == System.String.Empty)
 			{
-				Mark1ItemsTextBoxSetup(AttributeTextBox, listboxintvalue);
+				MarkItemsTextBoxSetup(AttributeTextBox, listboxintvalue);
 			}
 
 			if (AttributeTextBox.Text.Length + separator[0].Length + Attribute.Length <= 79)
@@ -650,7 +650,7 @@ namespace CS_Parts_marking_Net_m049
 		{
 			if (AttributeTextBox.Text == null || AttributeTextBox.Text == "")
 			{
-				Mark1ItemsTextBoxSetup(AttributeTextBox, listboxintvalue);
+				MarkItemsTextBoxSetup(AttributeTextBox, listboxintvalue);
 			}
 
 			if (AttributeTextBox.Text != System.String.Empty)
@@ -680,7 +680,7 @@ namespace CS_Parts_marking_Net_m049
                             if (valueInt == Drawings.GetPartCodeValue(DrawingPartMark.AttributePartTypes.Length) ||
                                 valueInt == Drawings.GetPartCodeValue(DrawingPartMark.AttributePartTypes.Size))
 							{
-								DeleteSymbolList(listboxintvalue, false);
+								SetFormatControlsVisible(listboxintvalue, false);
 							}
 						}
 					}
@@ -699,7 +699,7 @@ namespace CS_Parts_marking_Net_m049
 		{
 			if (AttributeTextBox.Text == null || AttributeTextBox.Text == "")
 			{
-				Mark1ItemsTextBoxSetup(AttributeTextBox, listboxvalue);
+				MarkItemsTextBoxSetup(AttributeTextBox, listboxvalue);
 			}
 
 			if (AttributeTextBox.Text != "")
@@ -753,7 +753,7 @@ namespace CS_Parts_marking_Net_m049
 			}
 		}
 
-		private void TextBoxCustomSymbol1Attribute_DoubleClick(object sender, EventArgs e)
+		private void fillPartsContentsListBox_DoubleClick(object sender, EventArgs e)
 		{
 			if (this.Mark1Attribute.Text != null && this.Mark1Attribute.Text.Length > 0)
 			{
@@ -764,7 +764,7 @@ namespace CS_Parts_marking_Net_m049
 			}
 		}
 
-		private void textBoxCustomSymbol3Attribute_DoubleClick(object sender, EventArgs e)
+		private void markItemsListBox_DoubleClick(object sender, EventArgs e)
 		{
 			if (this.Mark2Attribute.Text != null && this.Mark2Attribute.Text.Length > 0)
 			{
@@ -779,7 +779,7 @@ namespace CS_Parts_marking_Net_m049
 		/// Reads the static copy, not the text box, to fill the format combos for the selected
 		/// item.
 		/// </summary>
-		private void listBoxCustomSymbol1_SelectedIndexChanged(object sender, EventArgs e)
+		private void fillPartsContentsListBox_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			if (mark1Items != null && mark1Items.Length > 0)
 			{
@@ -793,7 +793,7 @@ namespace CS_Parts_marking_Net_m049
 			}
 		}
 
-		private void listBoxCustomSymbol3_SelectedIndexChanged(object sender, EventArgs e)
+		private void markItemsListBox_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			if (mark2Items != null && mark2Items.Length > 0)
 			{
@@ -901,7 +901,7 @@ namespace CS_Parts_marking_Net_m049
                 }
             }
 
-			DeleteSymbolList(listboxValue, visible);
+			SetFormatControlsVisible(listboxValue, visible);
 
 			// Runs after the combos were set, so the text box is restored again from the static
 			// copy.
@@ -909,11 +909,11 @@ namespace CS_Parts_marking_Net_m049
 			{
 				if (listboxValue == 1)
 				{
-					Mark1ItemsTextBoxSetup(Mark1Attribute, 1);
+					MarkItemsTextBoxSetup(Mark1Attribute, 1);
 				}
 				else if (listboxValue == 2)
 				{
-					Mark1ItemsTextBoxSetup(Mark2Attribute, 2);
+					MarkItemsTextBoxSetup(Mark2Attribute, 2);
 				}
 			}
 		}
@@ -942,23 +942,23 @@ namespace CS_Parts_marking_Net_m049
 				attString = TextAreaTextArray[cbIndex].Substring(3);
 			}
 
-			int mutos = 0;
-			bool valueOnlyInteger = Int32.TryParse(attType1and2[0], out mutos);
+			int partCode = 0;
+			bool valueOnlyInteger = Int32.TryParse(attType1and2[0], out partCode);
 
 			if (valueOnlyInteger == true)
 			{
-				if (mutos == Drawings.GetPartCodeValue(DrawingPartMark.AttributePartTypes.Text) ||
-					mutos == Drawings.GetPartCodeValue(DrawingPartMark.AttributePartTypes.UDA) ||
-					mutos == Drawings.GetPartCodeValue(DrawingPartMark.AttributePartTypes.Template))
+				if (partCode == Drawings.GetPartCodeValue(DrawingPartMark.AttributePartTypes.Text) ||
+					partCode == Drawings.GetPartCodeValue(DrawingPartMark.AttributePartTypes.UDA) ||
+					partCode == Drawings.GetPartCodeValue(DrawingPartMark.AttributePartTypes.Template))
 				{
 					UserDefinedDialog UserDefinedForm = new UserDefinedDialog(this, cs);
 					UserDefinedForm.SetText(attString);
 
-					if (mutos == Drawings.GetPartCodeValue(DrawingPartMark.AttributePartTypes.Text))
+					if (partCode == Drawings.GetPartCodeValue(DrawingPartMark.AttributePartTypes.Text))
 						UserDefinedForm.Text = cs.GetText("text");
-					else if (mutos == Drawings.GetPartCodeValue(DrawingPartMark.AttributePartTypes.UDA))
+					else if (partCode == Drawings.GetPartCodeValue(DrawingPartMark.AttributePartTypes.UDA))
 						UserDefinedForm.Text = cs.GetText("UserDefinedProperty");
-					else if (mutos == Drawings.GetPartCodeValue(DrawingPartMark.AttributePartTypes.Template))
+					else if (partCode == Drawings.GetPartCodeValue(DrawingPartMark.AttributePartTypes.Template))
 						UserDefinedForm.Text = cs.GetText("template");
 
 
@@ -966,7 +966,7 @@ namespace CS_Parts_marking_Net_m049
 					{
 						if (UserDefinedForm.GetText() != "")
 						{
-                            TextAreaTextArray[cbIndex] = mutos.ToString() + "." + UserDefinedForm.GetText();
+                            TextAreaTextArray[cbIndex] = partCode.ToString() + "." + UserDefinedForm.GetText();
                             string stringPartMarkText = string.Join(separator[0], TextAreaTextArray);
 
 							//check string length
@@ -980,8 +980,7 @@ namespace CS_Parts_marking_Net_m049
 							}
 							else
 							{
-								string showThisMessage = "messagetooManyCharactersInPartMarkAttribute";
-                                System.Windows.Forms.MessageBox.Show(cs.GetText(showThisMessage));
+                                System.Windows.Forms.MessageBox.Show(cs.GetText("messagetooManyCharactersInPartMarkAttribute"));
 							}
 						}
 					}
@@ -989,7 +988,7 @@ namespace CS_Parts_marking_Net_m049
 				}
 			}
 
-			if (valueOnlyInteger == true && mutos == Drawings.GetPartCodeValue(DrawingPartMark.AttributePartTypes.Symbol))
+			if (valueOnlyInteger == true && partCode == Drawings.GetPartCodeValue(DrawingPartMark.AttributePartTypes.Symbol))
 			{
 				SymbolDialog SymbolForm = new SymbolDialog(this, cs);
 				SymbolForm.SetText(attString);
@@ -1000,14 +999,13 @@ namespace CS_Parts_marking_Net_m049
 					if (SymbolForm.GetText() != "")
 					{
 						//add custom text to attribute string
-						TextAreaTextArray[cbIndex] = mutos.ToString() + "." + SymbolForm.GetText();
+						TextAreaTextArray[cbIndex] = partCode.ToString() + "." + SymbolForm.GetText();
 						string stringPartMarkText = string.Join(separator[0], TextAreaTextArray);
 
 						//check string length
 						if (stringPartMarkText.Length > 79)
 						{
-							string showThisMessage = "messagetooManyCharactersInPartMarkAttribute";
-                            System.Windows.Forms.MessageBox.Show(cs.GetText(showThisMessage));
+                            System.Windows.Forms.MessageBox.Show(cs.GetText("messagetooManyCharactersInPartMarkAttribute"));
 						}
 						else
 						{
@@ -1038,22 +1036,19 @@ namespace CS_Parts_marking_Net_m049
 	    /// </summary>
 	    private void MyTimerTick(object sender, EventArgs e)
 		{
-		var timer = mytimer;
-		    timer.Stop();
+		    mytimer.Stop();
 
 		    // The attribute values replace the static copies before the lists are rebuilt from the
 		    // text boxes.
-		    string mark1AttbutesValue = GetAttributeValue<string>(Mark1Attribute);
-		    mark1Items = mark1AttbutesValue;
-		    string mark2AttbutesValue = GetAttributeValue<string>(Mark2Attribute);
-		    mark2Items = mark2AttbutesValue;
+		    mark1Items = GetAttributeValue<string>(Mark1Attribute);
+		    mark2Items = GetAttributeValue<string>(Mark2Attribute);
 
 		    FillTextAttributes(fillPartsContentsListBox, Mark1Attribute, 1);
 		    FillTextAttributes(markItemsListBox, Mark2Attribute, 2);
 
 		    // The format controls are hidden again because no item is selected after a rebuild.
-		    this.DeleteSymbolList(1, false);
-            this.DeleteSymbolList(2, false);
+		    this.SetFormatControlsVisible(1, false);
+            this.SetFormatControlsVisible(2, false);
         }
 
 		/// <summary>
@@ -1123,7 +1118,7 @@ namespace CS_Parts_marking_Net_m049
                 }
             }
 
-            return string.Join(separator[0].ToString(), valueMarkItemsArray);
+            return string.Join(separator[0], valueMarkItemsArray);
         }
 
 		/// <summary>
