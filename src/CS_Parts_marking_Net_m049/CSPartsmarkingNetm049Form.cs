@@ -1026,7 +1026,7 @@ namespace CS_Parts_marking_Net_m049
 		/// </summary>
 		private void LoadModelInput(object sender, EventArgs e)
 		{
-			// Uses delaytimer to wait unitly objects get loaded first
+			// Uses the timer to wait until the objects are loaded first
 			mytimer.Start();
 		}
 
